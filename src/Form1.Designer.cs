@@ -195,6 +195,7 @@ namespace Repli
             this.Name = "Form1";
             this.Text = "Repli";
             this.Load += new System.EventHandler(this.Form1_Load);
+            this.Closed += new System.EventHandler(this.Form1_Closed);
             this.Resize += new System.EventHandler(this.Form1_Resize);
             this.ResumeLayout(false);
 

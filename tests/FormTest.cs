@@ -1,7 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Repli.Tests
@@ -38,6 +40,33 @@ namespace Repli.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>Runs the message loop until the condition holds or five seconds pass.</summary>
+        protected static bool Pump(Func<bool> until)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!until() && watch.ElapsedMilliseconds < 5000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return until();
+        }
+
+        /// <summary>Drops a text into phone/inbox and waits until the stand-in has taken it.</summary>
+        protected static bool Receive(string file, string address, string name, string body)
+        {
+            string path = Path.Combine("phone", "inbox", file);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllLines(path, new[] { address, name, body });
+            return Pump(() => !File.Exists(path));
+        }
+
+        protected static string[] Sent()
+        {
+            string path = Path.Combine("phone", "sent.txt");
+            return File.Exists(path) ? File.ReadAllLines(path) : new string[0];
         }
 
         protected static T Field<T>(object owner, string name)
