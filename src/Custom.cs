@@ -35,20 +35,15 @@ namespace Repli
             { 
                 if (textEdit.Text.Length > 0)
                 {
-                    // Replaces the selected entry. Inserting at its index pushes the old entry to
-                    // index+1, the decrement moves the selection onto the new one, and then the
-                    // old one is removed.
-                    messageBox.Items.Insert(messageBox.SelectedIndex, textEdit.Text);
-                    messageBox.SelectedIndex--;
-                    messageBox.Items.RemoveAt(messageBox.SelectedIndex + 1);
+                    // Replaces the selected entry in place, so it stays selected and the others
+                    // keep their places.
+                    messageBox.Items[messageBox.SelectedIndex] = textEdit.Text;
                 }
                 else
                 {
                     // An empty edit stores the placeholder instead, so no blank line is written to
                     // messages.txt.
-                    messageBox.Items.Insert(messageBox.SelectedIndex, "New message");
-                    messageBox.SelectedIndex--;
-                    messageBox.Items.RemoveAt(messageBox.SelectedIndex + 1);
+                    messageBox.Items[messageBox.SelectedIndex] = "New message";
                 }
             }
         }
