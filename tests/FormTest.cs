@@ -15,12 +15,12 @@ namespace Repli.Tests
     public abstract class FormTest : IDisposable
     {
         private readonly string oldFolder = Directory.GetCurrentDirectory();
-        protected readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         protected FormTest()
         {
-            Directory.CreateDirectory(Folder);
-            Directory.SetCurrentDirectory(Folder);
+            Directory.CreateDirectory(folder);
+            Directory.SetCurrentDirectory(folder);
         }
 
         public void Dispose()
@@ -30,7 +30,7 @@ namespace Repli.Tests
                 form.Close();
             }
             Directory.SetCurrentDirectory(oldFolder);
-            Directory.Delete(Folder, true);
+            Directory.Delete(folder, true);
         }
 
         /// <summary>Creates and shows Form1 as Program.Main does.</summary>

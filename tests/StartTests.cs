@@ -1,8 +1,6 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Repli;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
