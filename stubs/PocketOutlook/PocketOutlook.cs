@@ -32,16 +32,14 @@ namespace Microsoft.WindowsMobile.PocketOutlook
 
     public class SmsMessage : Message
     {
-        private readonly List<Recipient> to = new List<Recipient>();
-
         public Recipient From { get; set; }
-        public List<Recipient> To { get { return to; } }
+        public List<Recipient> To { get; } = new List<Recipient>();
         public string Body { get; set; }
 
         public void Send()
         {
             File.AppendAllText(Path.Combine("phone", "sent.txt"),
-                string.Join(";", to.Select(r => r.Address)) + "\t" + Body + Environment.NewLine);
+                string.Join(";", To.Select(r => r.Address)) + "\t" + Body + Environment.NewLine);
         }
     }
 
