@@ -76,14 +76,13 @@ namespace Repli
             {
                 // Overwrites the file with one line per message. Form1.readMessages reads it back
                 // after this dialog closes.
-                StreamWriter outputFile = File.CreateText("messages.txt");
-
-                foreach (string message in messageBox.Items)
+                using (StreamWriter outputFile = File.CreateText("messages.txt"))
                 {
-                    outputFile.WriteLine(message);
+                    foreach (string message in messageBox.Items)
+                    {
+                        outputFile.WriteLine(message);
+                    }
                 }
-
-                outputFile.Close();
             }
             catch (Exception ex)
             {

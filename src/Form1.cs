@@ -165,16 +165,19 @@ namespace Repli
                 newmessage.Message = sms.Body;
 
                 ContactCollection cons;
-                cons = new OutlookSession().Contacts.Items; // Get all contacts
-
-                foreach (Contact c in cons) // for each contact
+                using (OutlookSession session = new OutlookSession())
                 {
-                    // Matches when the contact's FileAs text equals the sender's name. The first
-                    // match wins, and with none Pic stays null and the picture is hidden.
-                    if (c.FileAs==sms.From.Name) // Find out what contact it was from
+                    cons = session.Contacts.Items; // Get all contacts
+
+                    foreach (Contact c in cons) // for each contact
                     {
-                        newmessage.Pic = c.Picture; // Assign their picture to the message, later to be displayed
-                        break; // Now go on to deal with the message
+                        // Matches when the contact's FileAs text equals the sender's name. The first
+                        // match wins, and with none Pic stays null and the picture is hidden.
+                        if (c.FileAs==sms.From.Name) // Find out what contact it was from
+                        {
+                            newmessage.Pic = c.Picture; // Assign their picture to the message, later to be displayed
+                            break; // Now go on to deal with the message
+                        }
                     }
                 }
 

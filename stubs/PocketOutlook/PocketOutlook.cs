@@ -86,9 +86,14 @@ namespace Microsoft.WindowsMobile.PocketOutlook
         }
     }
 
-    public class OutlookSession
+    public class OutlookSession : IDisposable
     {
         public ContactFolder Contacts { get { return new ContactFolder(); } }
+
+        /// <summary>The phone's session holds native resources; this one holds nothing open.</summary>
+        public void Dispose()
+        {
+        }
     }
 }
 
