@@ -23,7 +23,7 @@ namespace Repli
                 {
                     textEdit.Text = (string)messageBox.SelectedItem;
                 }
-                if ((messageBox.Items.Count) > 1)
+                if (messageBox.Items.Count > 1)
                 {
                     menuDeleteRoot.Enabled = true;
                 }
@@ -62,7 +62,7 @@ namespace Repli
             {
                 messageBox.Items.Remove(messageBox.SelectedItem);
             }
-            if ((messageBox.Items.Count) == 1)
+            if (messageBox.Items.Count == 1)
             {
                 menuDeleteRoot.Enabled = false;
             }

@@ -164,10 +164,9 @@ namespace Repli
                 newmessage.Name = sms.From.Name;
                 newmessage.Message = sms.Body;
 
-                ContactCollection cons;
                 using (OutlookSession session = new OutlookSession())
                 {
-                    cons = session.Contacts.Items; // Get all contacts
+                    ContactCollection cons = session.Contacts.Items; // Get all contacts
 
                     foreach (Contact c in cons) // for each contact
                     {
